@@ -1,0 +1,7 @@
+namespace vbFramesSnippet {
+  
+  public partial class FrameSupport {
+    
+    private System.Web.UI.WebControls.Button _butDisplayPage;
+  }
+}
