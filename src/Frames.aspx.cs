@@ -34,7 +34,7 @@ namespace vbFramesSnippet {
     /// No handler is attached here; the method runs only if the markup wires it to a control's
     /// click event.
     /// </summary>
-    private void butChangeFrame_Click(object sender, System.EventArgs e) {
+    protected void butChangeFrame_Click(object sender, System.EventArgs e) {
       // A client redirect, so the browser requests body.aspx itself and its address changes.
       Response.Redirect("body.aspx");
     }
