@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.cs" Inherits="vbFramesSnippet.Global" %>

@@ -1,0 +1,8 @@
+namespace vbFramesSnippet {
+  
+  public partial class Global {
+    
+    private void InitializeComponent() {
+    }
+  }
+}
