@@ -29,7 +29,11 @@ namespace vbFramesSnippet.Tests {
           throw new InvalidOperationException($"./start exited with {_start.ExitCode}");
         try {
           if (Get("FrameSupport.aspx", null).Result.StatusCode == HttpStatusCode.OK) return;
-        } catch (AggregateException) when (DateTime.UtcNow < deadline) { }
+        } catch (AggregateException) { }
+        if (DateTime.UtcNow > deadline) {
+          Dispose();
+          throw new TimeoutException("the site did not answer FrameSupport.aspx with 200");
+        }
         Thread.Sleep(500);
       }
     }
